@@ -3,7 +3,6 @@ namespace com.solralio.crm.bss23.ln.serviceorder
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Exceptions;
 
 
 [ClassInterfaceAttribute(ClassInterfaceType.AutoDual)]

@@ -1,8 +1,5 @@
 using System;
 using System.Xml;
-using Sebl.Xml;
-using OpenWorld.Adapter.Xml;
-using OpenWorld.Adapter.Boi.Exceptions;
 using OpenWorld.Adapter.Boi;
 
 namespace com.solralio.crm.bss23.ln.serviceorder
