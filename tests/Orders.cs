@@ -19,21 +19,24 @@ public abstract class Orders
     }
 
     /// <summary>
-    /// Creates an order with one activity (line 10) assigned to the engineer; returns its code.
+    /// Creates an order with one activity a engineer, lines 10, 20 and so on; returns its code.
     /// </summary>
-    protected string Create(string description, string engineer)
+    protected string Create(string description, params string[] engineers)
     {
-        CreateRequestActivityEngineer assignment = new CreateRequestActivityEngineer();
-        assignment.setAssignmentLineNumber(1);
-        assignment.setAssignmentEngineer(engineer);
-        CreateRequestServiceOrderActivity activity = new CreateRequestServiceOrderActivity();
-        activity.setServiceOrderActivityLineNumber(10);
-        activity.setServiceOrderActivityDescription(description + " activity");
-        activity.addCreateRequestActivityEngineer(assignment);
         CreateRequestServiceOrder order = new CreateRequestServiceOrder();
         order.setDescription1(description);
         order.setOrderStatus("Free");
-        order.addCreateRequestServiceOrderActivity(activity);
+        for (int i = 0; i < engineers.Length; i++)
+        {
+            CreateRequestActivityEngineer assignment = new CreateRequestActivityEngineer();
+            assignment.setAssignmentLineNumber(1);
+            assignment.setAssignmentEngineer(engineers[i]);
+            CreateRequestServiceOrderActivity activity = new CreateRequestServiceOrderActivity();
+            activity.setServiceOrderActivityLineNumber(10 * (i + 1));
+            activity.setServiceOrderActivityDescription(description + " activity");
+            activity.addCreateRequestActivityEngineer(assignment);
+            order.addCreateRequestServiceOrderActivity(activity);
+        }
         return Create(order).getCreateResponseType().getCreateResponseDataArea().getCreateResponseServiceOrderAt(0).getServiceOrderCode();
     }
 
