@@ -49,6 +49,15 @@ public abstract class Orders
         return manager.Create(request);
     }
 
+    protected ChangeReturn Change(ChangeRequestServiceOrder order)
+    {
+        ChangeRequestDataArea data = new ChangeRequestDataArea();
+        data.addChangeRequestServiceOrder(order);
+        ChangeRequestType request = new ChangeRequestType();
+        request.setChangeRequestDataArea(data);
+        return manager.Change(request);
+    }
+
     protected static ComparisonExpressionType Comparison(string field, string comparing, string value)
     {
         ComparisonExpressionType comparison = new ComparisonExpressionType();

@@ -11,11 +11,7 @@ public class PublishTests : Orders
         ChangeRequestServiceOrder order = new ChangeRequestServiceOrder();
         order.setServiceOrderCode(code);
         order.setDescription1(description);
-        ChangeRequestDataArea data = new ChangeRequestDataArea();
-        data.addChangeRequestServiceOrder(order);
-        ChangeRequestType request = new ChangeRequestType();
-        request.setChangeRequestDataArea(data);
-        manager.Change(request);
+        Change(order);
     }
 
     private PublishChangesReturn PublishChanges(string destination)

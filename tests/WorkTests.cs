@@ -20,15 +20,6 @@ public class WorkTests : Orders
         return manager.List(request);
     }
 
-    private ChangeReturn Change(ChangeRequestServiceOrder order)
-    {
-        ChangeRequestDataArea data = new ChangeRequestDataArea();
-        data.addChangeRequestServiceOrder(order);
-        ChangeRequestType request = new ChangeRequestType();
-        request.setChangeRequestDataArea(data);
-        return manager.Change(request);
-    }
-
     private CompleteActivityReturn CompleteActivity(string code, int line)
     {
         CompleteActivityRequestServiceOrderActivity activity = new CompleteActivityRequestServiceOrderActivity();
@@ -96,27 +87,36 @@ public class WorkTests : Orders
     }
 
     [Fact]
-    public void CompleteActivityAndCompleteOrderLeaveTheStatusesCompleted()
+    public void CompleteActivityLeavesTheActivityCompleted()
     {
         string code = Create("Pump", "ENG1", "ENG2");
 
-        CompleteActivityReturn activity = CompleteActivity(code, 20);
+        CompleteActivityReturn completed = CompleteActivity(code, 20);
+
+        CompleteActivityResponseServiceOrder named = completed.getCompleteActivityResponseType().getCompleteActivityResponseDataArea().getCompleteActivityResponseServiceOrderAt(0);
+        Assert.Equal(code, named.getServiceOrderCode());
+        Assert.Equal(20, named.getCompleteActivityResponseServiceOrderActivityAt(0).getServiceOrderActivityLineNumber());
+        ShowResponseServiceOrder shown = Show(code);
+        Assert.False(shown.getShowResponseServiceOrderActivityAt(0).hasActivityStatus());
+        Assert.Equal("Completed", shown.getShowResponseServiceOrderActivityAt(1).getActivityStatus());
+        Assert.Equal("Free", shown.getOrderStatus());
+    }
+
+    [Fact]
+    public void CompleteOrderLeavesTheOrderCompleted()
+    {
+        string code = Create("Pump", "ENG1");
         CompleteOrderRequestServiceOrder named = new CompleteOrderRequestServiceOrder();
         named.setServiceOrderCode(code);
         CompleteOrderRequestDataArea data = new CompleteOrderRequestDataArea();
         data.setCompleteOrderRequestServiceOrder(named);
         CompleteOrderRequestType request = new CompleteOrderRequestType();
         request.setCompleteOrderRequestDataArea(data);
-        CompleteOrderReturn order = manager.CompleteOrder(request);
 
-        CompleteActivityResponseServiceOrder completed = activity.getCompleteActivityResponseType().getCompleteActivityResponseDataArea().getCompleteActivityResponseServiceOrderAt(0);
-        Assert.Equal(code, completed.getServiceOrderCode());
-        Assert.Equal(20, completed.getCompleteActivityResponseServiceOrderActivityAt(0).getServiceOrderActivityLineNumber());
-        Assert.Equal(code, order.getCompleteOrderResponseType().getCompleteOrderResponseDataArea().getCompleteOrderResponseServiceOrderAt(0).getServiceOrderCode());
-        ShowResponseServiceOrder shown = Show(code);
-        Assert.Equal("Completed", shown.getOrderStatus());
-        Assert.False(shown.getShowResponseServiceOrderActivityAt(0).hasActivityStatus());
-        Assert.Equal("Completed", shown.getShowResponseServiceOrderActivityAt(1).getActivityStatus());
+        CompleteOrderReturn completed = manager.CompleteOrder(request);
+
+        Assert.Equal(code, completed.getCompleteOrderResponseType().getCompleteOrderResponseDataArea().getCompleteOrderResponseServiceOrderAt(0).getServiceOrderCode());
+        Assert.Equal("Completed", Show(code).getOrderStatus());
     }
 
     [Fact]

@@ -72,9 +72,13 @@ namespace OpenWorld.Adapter.Boi
                 {
                     request.Add(new XElement(parameter.m_name, primalArguments[primal++]));
                 }
-                else if (objectArguments[objects++] != null)
+                else
                 {
-                    request.Add(objectArguments[objects - 1].toElement(parameter.m_name));
+                    BusinessObject argument = objectArguments[objects++];
+                    if (argument != null)
+                    {
+                        request.Add(argument.toElement(parameter.m_name));
+                    }
                 }
             }
             string reply = ErpStandIn.Erp.Answer(request.ToString());
