@@ -136,9 +136,14 @@ namespace ErpStandIn
             return (string) order.Element("serviceOrderCode");
         }
 
+        private static XElement Find(string code)
+        {
+            return s_orders.FirstOrDefault(stored => Code(stored) == code);
+        }
+
         private static XElement Known(string code)
         {
-            XElement order = s_orders.FirstOrDefault(stored => Code(stored) == code);
+            XElement order = Find(code);
             if (order == null)
             {
                 throw new ErpError("Service order " + code + " does not exist");
@@ -170,14 +175,14 @@ namespace ErpStandIn
         private static string Create(XElement request, XElement dataArea)
         {
             XElement[] orders = request.Elements("DataArea").Elements("ServiceOrder").Select(order => new XElement(order)).ToArray();
-            XElement taken = orders.FirstOrDefault(order => !string.IsNullOrEmpty(Code(order)) && s_orders.Any(stored => Code(stored) == Code(order)));
+            XElement taken = orders.FirstOrDefault(order => !string.IsNullOrEmpty(Code(order)) && Find(Code(order)) != null);
             if (taken != null)
             {
                 throw new ErpError("Service order " + Code(taken) + " already exists");
             }
             foreach (XElement order in orders)
             {
-                while (string.IsNullOrEmpty(Code(order)) || s_orders.Any(stored => Code(stored) == Code(order)))
+                while (string.IsNullOrEmpty(Code(order)) || Find(Code(order)) != null)
                 {
                     order.SetElementValue("serviceOrderCode", "SO" + (++s_lastCode).ToString("D6", CultureInfo.InvariantCulture));
                 }
