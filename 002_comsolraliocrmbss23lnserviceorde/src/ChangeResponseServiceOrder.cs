@@ -1181,7 +1181,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         /// </summary>
         public void addChangeResponseServiceOrderActivity(ChangeResponseServiceOrderActivity  p_ChangeResponseServiceOrderActivity) 
         {
-            addMemberBusinessElement(m_ChangeResponseServiceOrderActivity, (BusinessObject) p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity);
+            addMemberBusinessElement(m_ChangeResponseServiceOrderActivity, p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity);
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         /// </summary>
         public void setChangeResponseServiceOrderActivityAt(ChangeResponseServiceOrderActivity p_ChangeResponseServiceOrderActivity, int index) 
         {
-            setMemberBusinessElementAt(m_ChangeResponseServiceOrderActivity, (BusinessObject) p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, index);
+            setMemberBusinessElementAt(m_ChangeResponseServiceOrderActivity, p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, index);
         }
 
         /// <summary>
@@ -1197,7 +1197,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         /// </summary>
         public void insertChangeResponseServiceOrderActivityAt(ChangeResponseServiceOrderActivity p_ChangeResponseServiceOrderActivity, int index) 
         {
-            insertMemberBusinessElementAt(m_ChangeResponseServiceOrderActivity, (BusinessObject) p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, index);
+            insertMemberBusinessElementAt(m_ChangeResponseServiceOrderActivity, p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, index);
         }
 
         /// <summary>
@@ -1222,7 +1222,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         /// </summary>
         public bool removeChangeResponseServiceOrderActivity(ChangeResponseServiceOrderActivity p_ChangeResponseServiceOrderActivity) 
         {
-            return removeMemberBusinessElement(m_ChangeResponseServiceOrderActivity, (BusinessObject) p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, "v_ChangeResponseServiceOrderActivity");
+            return removeMemberBusinessElement(m_ChangeResponseServiceOrderActivity, p_ChangeResponseServiceOrderActivity, v_ChangeResponseServiceOrderActivity, "v_ChangeResponseServiceOrderActivity");
         }
 
         /// <summary>

@@ -592,8 +592,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         /// </summary>
         public static Type initializeClass()
         {
-             var type = Type.GetType(_TYPE_NAME);
-            return type;
+            return Type.GetType(_TYPE_NAME);
         }
 
 

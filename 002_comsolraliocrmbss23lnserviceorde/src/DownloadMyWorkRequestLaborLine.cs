@@ -57,7 +57,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         public System.DateTime getServiceLaborCreationTime()
         {
             // Read through the member slot and cast to DateTime.
-            return (System.DateTime)((object)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestLaborLine.m_serviceLaborCreationTime, null, true));
+            return (System.DateTime)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestLaborLine.m_serviceLaborCreationTime, null, true);
         }
         
         /// <summary>

@@ -56,7 +56,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         // serviceMaterialCreationTime
         public System.DateTime getServiceMaterialCreationTime()
         {
-            return (System.DateTime)((object)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestMaterialLine.m_serviceMaterialCreationTime, null, true));
+            return (System.DateTime)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestMaterialLine.m_serviceMaterialCreationTime, null, true);
         }
         
         /// <summary>

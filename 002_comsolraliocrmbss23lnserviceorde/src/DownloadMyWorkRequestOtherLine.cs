@@ -53,7 +53,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         // serviceOtherCreationTime
         public System.DateTime getServiceOtherCreationTime()
         {
-            return (System.DateTime)((object)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestOtherLine.m_serviceOtherCreationTime, null, true));
+            return (System.DateTime)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestOtherLine.m_serviceOtherCreationTime, null, true);
         }
         
         /// <summary>

@@ -72,7 +72,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         // orderStatus
         public string getOrderStatus()
         {
-            return (string)((object)this.getPrimalMember(System.TypeCode.String, DownloadMyWorkRequestServiceOrder.m_orderStatus, null, true));
+            return (string)this.getPrimalMember(System.TypeCode.String, DownloadMyWorkRequestServiceOrder.m_orderStatus, null, true);
         }
         
         public bool hasOrderStatus()
@@ -88,7 +88,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         // serviceOrderReleaseTime
         public System.DateTime getServiceOrderReleaseTime()
         {
-            return (System.DateTime)((object)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestServiceOrder.m_serviceOrderReleaseTime, null, true));
+            return (System.DateTime)this.getPrimalMember(System.TypeCode.DateTime, DownloadMyWorkRequestServiceOrder.m_serviceOrderReleaseTime, null, true);
         }
         
         public bool hasServiceOrderReleaseTime()

@@ -75,7 +75,7 @@ namespace com.solralio.crm.bss23.ln.serviceorder
         // activityStatus
         public string getActivityStatus()
         {
-            return (string)((object)this.getPrimalMember(System.TypeCode.String, DownloadMyWorkRequestServiceOrderActivity.m_activityStatus, null, true));
+            return (string)this.getPrimalMember(System.TypeCode.String, DownloadMyWorkRequestServiceOrderActivity.m_activityStatus, null, true);
         }
         
         public bool hasActivityStatus()
