@@ -98,8 +98,8 @@ namespace com.solralio.crm.bss23.ln.serviceorder
             // slots.
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
             // The -1 vector index marks DataArea as a single element, not a repeating list.
-            BusinessObject.registerTagName(_TYPE_NAME, "DataArea", m_DownloadMyWorkResponseDataArea, -1, c_DownloadMyWorkResponseDataArea);
-            BusinessObject.registerTagName(_TYPE_NAME, "InformationArea", m_DownloadMyWorkResponseInformationArea, -1, c_DownloadMyWorkResponseInformationArea);
+            BusinessObject.registerTagName(_TYPE_NAME, TAG_DownloadMyWorkResponseDataArea, m_DownloadMyWorkResponseDataArea, -1, c_DownloadMyWorkResponseDataArea);
+            BusinessObject.registerTagName(_TYPE_NAME, TAG_DownloadMyWorkResponseInformationArea, m_DownloadMyWorkResponseInformationArea, -1, c_DownloadMyWorkResponseInformationArea);
         }
     } //end of class DownloadMyWorkResponseType
 

@@ -80,10 +80,8 @@ namespace com.solralio.crm.bss23.ln.serviceorder
             BusinessObject.setNames(t, TypeName);
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
-            // The tag strings here repeat the TAG_ fields assigned above, so the two must be kept
-            // in step if a tag changes.
-            BusinessObject.registerTagName(_TYPE_NAME, "DownloadMyWorkResponse", m_DownloadMyWorkResponseType, -1, c_DownloadMyWorkResponseType);
-            BusinessObject.registerTagName(_TYPE_NAME, "Result", m_MessageType, -1, c_MessageType);
+            BusinessObject.registerTagName(_TYPE_NAME, TAG_DownloadMyWorkResponseType, m_DownloadMyWorkResponseType, -1, c_DownloadMyWorkResponseType);
+            BusinessObject.registerTagName(_TYPE_NAME, TAG_MessageType, m_MessageType, -1, c_MessageType);
         }
     } //end of class DownloadMyWorkReturn
 
